@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -44,6 +45,111 @@ namespace eCat.Tests
             Assert.False(dialog.Visible);
             Assert.Equal("Rettangolare", button.Text);
             Assert.Equal(new[] { "MFPI", "MF" }, Ui.Rows(List).Select(r => r[0]));
+        }
+
+        [Fact]
+        public void Filters_narrow_the_list_and_key_handlers_refuse_or_convert()
+        {
+            Ui.Get<ComboBox>(form, "comboBox_dn").Text = "25";
+            Assert.Equal(new[] { "FC", "FCPI" }, Ui.Rows(List).Select(r => r[0]));
+
+            Ui.Get<ComboBox>(form, "comboBox_dn").Text = "";
+            Ui.Get<TextBox>(form, "textBox_cd").Text = "1000";
+            var cd = Ui.Rows(List).Select(r => r[4]).ToArray();
+            Assert.Contains("950", cd);
+            Assert.DoesNotContain("900", cd);
+            Assert.Equal(9, cd.Length);
+
+            var letter = new KeyPressEventArgs('a');
+            Ui.Raise(Ui.Get<TextBox>(form, "textBox_cd"), "OnKeyPress", letter);
+            Assert.True(letter.Handled);
+            var lower = new KeyPressEventArgs('m');
+            Ui.Raise(Ui.Get<ComboBox>(form, "comboBox_tipo"), "OnKeyPress", lower);
+            Assert.False(lower.Handled);
+            Assert.Equal('M', lower.KeyChar);
+        }
+
+        [Fact]
+        public void Reset_empties_the_filters_and_lists_every_row()
+        {
+            var dn = Ui.Get<ComboBox>(form, "comboBox_dn");
+            var passo = Ui.Get<ComboBox>(form, "comboBox_passo");
+            dn.Text = "25";
+            passo.Text = "10";
+            Assert.Single(List.Items.Cast<ListViewItem>());
+
+            Ui.Raise(Ui.Get<Label>(form, "Label_reset"), "OnClick", EventArgs.Empty);
+
+            Assert.Equal("", dn.Text);
+            Assert.Equal("", passo.Text);
+            Assert.Equal(10, List.Items.Count);
+        }
+
+        [Fact]
+        public void Field_label_click_toggles_its_column_and_style()
+        {
+            var label = Ui.Get<Label>(form, "label_pos");
+
+            Ui.Raise(label, "OnClick", EventArgs.Empty);
+            Assert.Equal("Pos", List.Columns[0].Text);
+            Assert.Equal("1", Ui.Rows(List)[0][0]);
+            Assert.True(label.Font.Underline);
+            Assert.Equal(Color.Black, label.ForeColor);
+
+            Ui.Raise(label, "OnClick", EventArgs.Empty);
+            Assert.DoesNotContain("Pos", List.Columns.Cast<ColumnHeader>().Select(c => c.Text));
+            Assert.False(label.Font.Underline);
+            Assert.Equal(Color.DimGray, label.ForeColor);
+        }
+
+        [Fact]
+        public void Row_info_shows_decoded_notes_field_description_and_type_tooltip()
+        {
+            var info = Ui.Get<TextBox>(form, "textBox_Info");
+            Select(0);
+            Assert.Equal("Disponibile anche con passo sinistrorso; Sfere Ø6,35mm; ", info.Text);
+            Select(3);
+            Assert.Equal("", info.Text);
+
+            Ui.Raise(Ui.Get<TextBox>(form, "textBox_d3"), "OnEnter", EventArgs.Empty);
+            Assert.Equal("Interasse fori flangia", info.Text);
+
+            Ui.Raise(List, "OnItemMouseHover", new ListViewItemMouseHoverEventArgs(List.Items[0]));
+            Assert.Equal("Madrevite cilindrica (bussola non precaricata)", Ui.Get<ToolTip>(form, "ToolTip_listview").ToolTipTitle);
+        }
+
+        [Fact]
+        public void Double_click_opens_the_detail_sheet_of_the_row()
+        {
+            var sheet = OpenSheet(2);
+
+            Assert.EndsWith("Ø25p10", sheet.Text);
+            sheet.panel1.Refresh();
+            Assert.Equal("FC", Ui.Get<TextBox>(sheet, "textBox_tipo").Text);
+            Assert.Equal("2300", Ui.Get<TextBox>(sheet, "textBox_cd").Text);
+            Assert.Equal("1 Piano", Ui.Get<TextBox>(sheet, "textBox_ffl").Text);
+            Assert.Equal("Madrevite con flangia centrale (non precaricata) ", Ui.Get<TextBox>(sheet, "textBox_Info").Text);
+            Assert.Equal("Con un raschiaolio; " + Environment.NewLine, Ui.Get<TextBox>(sheet, "textBox_mostranote").Text);
+        }
+
+        [Fact]
+        public void Ctrl_Alt_E_in_the_Dn_box_opens_the_editor()
+        {
+            Ui.Raise(Ui.Get<ComboBox>(form, "comboBox_dn"), "OnKeyDown", new KeyEventArgs(Keys.E | Keys.Control | Keys.Alt));
+            Assert.Single(Application.OpenForms.OfType<FormEditing>());
+        }
+
+        void Select(int index)
+        {
+            List.Items[index].Focused = true;
+            List.Items[index].Selected = true;
+        }
+
+        Form2 OpenSheet(int index)
+        {
+            Select(index);
+            Ui.Raise(List, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+            return Application.OpenForms.OfType<Form2>().Single();
         }
     }
 }
