@@ -1,8 +1,10 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Drawing;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace eCat
@@ -226,17 +228,52 @@ namespace eCat
             }
             listView1.EndUpdate();
         }
+        /// <summary>
+        /// Sorts rows 0..n_record-1 of data, ascending and stable, by the field shown in list
+        /// column 'column'. Cells that read as numbers come first, by value; the others follow as
+        /// ordinal text, an empty cell as empty text.
+        /// </summary>
         private void sort_listview(int column)
         {
             string[,] swap = new string[MaxRecords, n_campi];
+            // The column-th field with campo true, counted as define_listview adds the columns.
+            int campo_ord, k = -1;
+            for (campo_ord = 0; campo_ord < n_campi; campo_ord++)
+            {
+                if (campo[campo_ord] == true && ++k == column)
+                    break;
+            }
+            int[] ordine = new int[n_record];
+            for (int i = 0; i < n_record; i++)
+                ordine[i] = i;
+            // Equal cells keep their row order, which makes the sort stable.
+            Array.Sort(ordine, (a, b) =>
+            {
+                int c = confronta_celle(data[a, campo_ord], data[b, campo_ord]);
+                return c != 0 ? c : a.CompareTo(b);
+            });
             for(int i = 0; i < n_record; i++)
             {
                 for (int j = 0; j < n_campi; j++)
                 {
+                    swap[i, j] = data[ordine[i], j];
                 }
             }
+            Array.Copy(swap, data, n_record * n_campi);
 
             return;
+        }
+        private static int confronta_celle(string a, string b)
+        {
+            a = a ?? "";
+            b = b ?? "";
+            bool num_a = Regex.IsMatch(a, "^[0-9]+([.,][0-9]+)?$");
+            bool num_b = Regex.IsMatch(b, "^[0-9]+([.,][0-9]+)?$");
+            if (num_a && num_b)
+                return double.Parse(a.Replace(',', '.'), CultureInfo.InvariantCulture).CompareTo(double.Parse(b.Replace(',', '.'), CultureInfo.InvariantCulture));
+            if (num_a != num_b)
+                return num_a ? -1 : 1;
+            return string.CompareOrdinal(a, b);
         }
 
         public Form1()
@@ -1022,7 +1059,7 @@ namespace eCat
 
         private void listView1_ColumnClick(object sender, ColumnClickEventArgs e)
         {
-            sort_listview(0);
+            sort_listview(e.Column);
             // Rebuilds the list from the current filters.
             ricerca();
             refresh_listview();

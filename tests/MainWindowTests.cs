@@ -139,6 +139,33 @@ namespace eCat.Tests
             Assert.Single(Application.OpenForms.OfType<FormEditing>());
         }
 
+        [Fact]
+        public void Column_header_click_sorts_by_that_column_and_the_sheet_follows()
+        {
+            Ui.Raise(List, "OnColumnClick", new ColumnClickEventArgs(0));
+            Assert.Equal("FC", Ui.Rows(List)[0][0]);
+
+            Ui.Raise(List, "OnColumnClick", new ColumnClickEventArgs(4));
+            Assert.Equal(new[] { "900", "950", "2100", "2300", "3100", "4500", "6800", "9000", "12000", "15500" },
+                Ui.Rows(List).Select(r => r[4]));
+            Assert.EndsWith("Ø16p5", OpenSheet(0).Text);
+        }
+
+        [Fact]
+        public void Sort_puts_numbers_by_value_before_text_and_keeps_ties_in_order()
+        {
+            Ui.Raise(List, "OnColumnClick", new ColumnClickEventArgs(3));
+            Assert.Equal(new[] { "3", "3", "3", "4", "4", "4", "5", "6", "2+2", "3+3" }, Ui.Rows(List).Select(r => r[3]));
+            Assert.Equal(new[] { "MC", "MF", "FC", "FCPI", "MCPI", "MF" }, Ui.Rows(List).Take(6).Select(r => r[0]));
+
+            Ui.Raise(Ui.Get<Label>(form, "label_d4"), "OnClick", EventArgs.Empty);
+            Ui.Raise(Ui.Get<Label>(form, "label_l"), "OnClick", EventArgs.Empty);
+            Ui.Raise(List, "OnColumnClick", new ColumnClickEventArgs(4));
+            Assert.Equal(new[] { "6.6", "6.6", "6.6", "9", "11", "11", "13.5", "", "", "" }, Ui.Rows(List).Select(r => r[4]));
+            Ui.Raise(List, "OnColumnClick", new ColumnClickEventArgs(5));
+            Assert.Equal(new[] { "45,5", "52,5", "84,5", "96", "104", "110", "120,5", "150,5", "160", "190" }, Ui.Rows(List).Select(r => r[5]));
+        }
+
         void Select(int index)
         {
             List.Items[index].Focused = true;
