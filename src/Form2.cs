@@ -791,7 +791,6 @@ namespace eCat
         e.Graphics.DrawString(summanote, h2_font1, blackBrush, xp, yt);
 
         //end format
-        e.Graphics.Dispose();
         }
 
         /// <summary>

@@ -166,17 +166,8 @@ namespace eCat.Tests
             Assert.Equal(new[] { "45,5", "52,5", "84,5", "96", "104", "110", "120,5", "150,5", "160", "190" }, Ui.Rows(List).Select(r => r[5]));
         }
 
-        void Select(int index)
-        {
-            List.Items[index].Focused = true;
-            List.Items[index].Selected = true;
-        }
+        void Select(int index) => Ui.Select(List, index);
 
-        Form2 OpenSheet(int index)
-        {
-            Select(index);
-            Ui.Raise(List, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
-            return Application.OpenForms.OfType<Form2>().Single();
-        }
+        Form2 OpenSheet(int index) => Ui.OpenSheet(form, index);
     }
 }

@@ -47,6 +47,22 @@ namespace eCat.Tests
                 .ToArray();
         }
 
+        /// <summary>Focuses and selects a list item, as a click on it does.</summary>
+        public static void Select(ListView list, int index)
+        {
+            list.Items[index].Focused = true;
+            list.Items[index].Selected = true;
+        }
+
+        /// <summary>Double-clicks a list item and returns the detail sheet that opens.</summary>
+        public static Form2 OpenSheet(Form1 form, int index)
+        {
+            var list = Get<ListView>(form, "listView1");
+            Select(list, index);
+            Raise(list, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+            return Application.OpenForms.OfType<Form2>().Single();
+        }
+
         public static void CloseAll()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
