@@ -21,7 +21,7 @@ namespace eCat
             // legge la versione dal file eCat.txt sul server FTP
             try
             {
-                FtpWebRequest request = (FtpWebRequest)WebRequest.Create("ftp://USERNAME%2540hosting.example@ftp.priridor.example/priridor.example/VersionCheck/eCat.txt");
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(Environment.GetEnvironmentVariable("ECAT_VERSIONCHECK") ?? "ftp://USERNAME%2540hosting.example@ftp.priridor.example/priridor.example/VersionCheck/eCat.txt");
                 request.Credentials = new NetworkCredential("USERNAME@hosting.example", "PASSWORD");
                 request.Method = WebRequestMethods.Ftp.DownloadFile;
 
@@ -289,6 +289,9 @@ namespace eCat
         private void Form1_Load(object sender, EventArgs e)
         {
             this.Text = "Priridor F.lli - eCat " + versione;
+            // Only a different published version is told; no answer (-1) shows nothing.
+            if (VerificaVersione(versione) == 0)
+                MessageBox.Show("E' disponibile una nuova versione di eCat", this.Text);
             // A relative path, resolved against the current working directory. The detail sheet's
             // image path is built the same way.
             n_record = LoadCatalog("DbeCat/catalogo.db");
