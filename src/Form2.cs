@@ -531,6 +531,8 @@ namespace eCat
         //blueprint picture
         xp = 50; yt = 200; spost=400;//margins
 
+        try
+        {
         Image fileimage;
         fileimage = Image.FromFile(loader);
         float resize_factor;
@@ -549,6 +551,11 @@ namespace eCat
         {
                 // Fits the full 749 width at x 50 when the scaled height stays within 400.
                 e.Graphics.DrawImage(fileimage, xp, yt, rightMargin  - 2*xp, fileimage.Size.Height * resize_factor);
+        }
+        }
+        catch (FileNotFoundException)
+        {
+        // A missing drawing leaves its area blank, as on the panel; the rest of the sheet prints.
         }
 
         //printing start

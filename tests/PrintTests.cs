@@ -3,6 +3,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace eCat.Tests
@@ -15,12 +16,9 @@ namespace eCat.Tests
     {
         public void Dispose() => Ui.CloseAll();
 
-        [Fact]
-        public void Data_sheet_prints_a_page_to_the_printer()
+        /// <summary>Prints the sheet through its own page handler; returns the new PDF files.</summary>
+        static string[] Print(Form2 sheet)
         {
-            var sheet = Ui.OpenSheet(Ui.Open(), 2);
-            sheet.panel1.Refresh();
-
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
             Directory.CreateDirectory(folder);
             var before = Directory.GetFiles(folder);
@@ -31,7 +29,25 @@ namespace eCat.Tests
 
             for (int i = 0; i < 300 && Directory.GetFiles(folder).Length == before.Length; i++)
                 Thread.Sleep(100);
-            Assert.Single(Directory.GetFiles(folder).Except(before));
+            return Directory.GetFiles(folder).Except(before).ToArray();
+        }
+
+        [Fact]
+        public void Data_sheet_prints_a_page_to_the_printer()
+        {
+            var sheet = Ui.OpenSheet(Ui.Open(), 2);
+            sheet.panel1.Refresh();
+            Assert.Single(Print(sheet));
+        }
+
+        [Fact]
+        public void Data_sheet_prints_without_its_drawing()
+        {
+            var sheet = Ui.OpenSheet(Ui.Open(), 2);
+            sheet.loader = "DbeCat/missing.JPG";
+            sheet.panel1.Refresh();
+            Assert.Equal("Oops, imbarazzante, pare non ci sia il disegno", Ui.Get<TextBox>(sheet, "textBox_mostranote").Text);
+            Assert.Single(Print(sheet));
         }
     }
 }
