@@ -365,12 +365,13 @@ namespace eCat
         //load drawing load
             try
             {
-                // Draws outside the paint event's own Graphics, directly on the panel surface, and
-                // disposes the context right after.
-                Graphics g = panel1.CreateGraphics();
                 Image img;
                 float resize_factor;
                 img = Image.FromFile(loader);
+                // Draws outside the paint event's own Graphics, directly on the panel surface, and
+                // disposes the context right after. Made after the image loads, so a missing
+                // drawing leaves no context behind.
+                Graphics g = panel1.CreateGraphics();
 
                 // The float cast keeps the division from being integer. A 507-wide panel and a
                 // 1014-wide image give 0.5.
@@ -379,6 +380,7 @@ namespace eCat
                 // 600-high image is drawn 300 high, at offset (1,1).
                 g.DrawImage(img, 1f, 1f, (float)panel1.Size.Width, img.Size.Height * resize_factor);
                 g.Dispose();
+                img.Dispose();
             }
             catch (FileNotFoundException)
             {
@@ -397,17 +399,18 @@ namespace eCat
         //load drawing resize
             try
             {
-                // Invalidate above only queues a repaint. This draws at once so the image follows
-                // the new size while resizing.
-                Graphics g = panel1.CreateGraphics();
                 Image img;
                 float resize_factor;
                 img = Image.FromFile(loader);
+                // Invalidate above only queues a repaint. This draws at once so the image follows
+                // the new size while resizing.
+                Graphics g = panel1.CreateGraphics();
 
                 // Same width-fitting rule as in the paint handler.
                 resize_factor = panel1.Size.Width / (float)img.Size.Width;
                 g.DrawImage(img, 1f, 1f, (float)panel1.Size.Width, img.Size.Height * resize_factor);
                 g.Dispose();
+                img.Dispose();
             }
             catch (FileNotFoundException)
             {
@@ -552,6 +555,7 @@ namespace eCat
                 // Fits the full 749 width at x 50 when the scaled height stays within 400.
                 e.Graphics.DrawImage(fileimage, xp, yt, rightMargin  - 2*xp, fileimage.Size.Height * resize_factor);
         }
+        fileimage.Dispose();
         }
         catch (FileNotFoundException)
         {
@@ -781,6 +785,7 @@ namespace eCat
 
         //box logo
             e.Graphics.DrawImage(img1,xp+l4, yt+6, 108, 39);
+            img1.Dispose();
 
         //box version
         e.Graphics.DrawString("eCat "+ versione, h1_font4, greyBrush, xp+573+34, yt+6);
