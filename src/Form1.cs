@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Net;
@@ -22,7 +23,7 @@ namespace eCat
             try
             {
                 FtpWebRequest request = (FtpWebRequest)WebRequest.Create(Environment.GetEnvironmentVariable("ECAT_VERSIONCHECK") ?? "ftp://USERNAME%2540hosting.example@ftp.priridor.example/priridor.example/VersionCheck/eCat.txt");
-                request.Credentials = new NetworkCredential("USERNAME@hosting.example", "PASSWORD");
+                request.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["FtpUser"], ConfigurationManager.AppSettings["FtpPassword"]);
                 request.Method = WebRequestMethods.Ftp.DownloadFile;
 
                 using (Stream ftpStream = request.GetResponse().GetResponseStream())

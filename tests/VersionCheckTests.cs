@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using Xunit;
 
 namespace eCat.Tests
@@ -30,6 +32,10 @@ namespace eCat.Tests
             listener.Stop();
             Environment.SetEnvironmentVariable("ECAT_VERSIONCHECK", Ui.VersionFile.Replace(":2121/", ":" + port + "/"));
             Assert.Equal(-1, Check("R23.03"));
+
+            // The login comes from the settings file, not from the program itself.
+            string program = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(typeof(Form1).Assembly.Location));
+            Assert.DoesNotContain(string.Join("\0", "PASSWORD".ToCharArray()), program);
         }
     }
 }
