@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # FTP stand-in for the vendor's version-check server: Debian's python3-pyftpdlib serving stubs/ftp
-# on 127.0.0.1:2121, with the user and password that Form1.VerificaVersione sends. It starts the
+# on 127.0.0.1:2121, with the user and password that src/App.config gives Form1.VerificaVersione. It starts the
 # server in the background unless something already listens on that port.
 set -e
 cd "$(dirname "$0")"
