@@ -832,7 +832,7 @@ namespace eCat
         /// </summary>
         private void listView1_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
         {
-            string[] words = new string[d4];
+            string[] words = new string[10];
             // The item index maps to a data row through punta, which holds only while the list
             // matches the last ricerca.
             int riga = punta[listView1.FocusedItem.Index];

@@ -119,9 +119,7 @@ namespace eCat
         /// </summary>
         public string loader, summanote;
         /// <summary>
-        /// These indices into vite also serve as plain numbers in layout code, both in the printed
-        /// sheet and in InitializeComponent. Changing one moves a field and shifts those
-        /// coordinates or sizes as well.
+        /// Indices into vite, one per catalogue field in file order.
         /// </summary>
         private const int pos = 0;
         private const int tipo = 1;
@@ -487,37 +485,33 @@ namespace eCat
             Image img1 = Image.FromFile("DbeCat/logo.jpg");
 
             st = (int)50+20;//orizontal start position
-            // l7 is read as the number 26 here, so the logo sits at (70, 26).
-            yt = (int)l7;//vertical start position
+            yt = 26;//vertical start position
             e.Graphics.DrawImage(img1,st,yt, 108, 39);
 
 
             xp = 50;//margins
-            // l1 is read as 20, the top of the header box.
-            yt = (int)l1;//vertical start position
+            yt = 20;//vertical start position
 
             // Header box is 726 wide and 51 high. Its dividers at xp+150 and xp+576 split it into
             // logo, title and contact cells.
             e.Graphics.DrawRectangle(greyPen, xp, yt, 676+50, 51);//header box
             e.Graphics.DrawLine(greyPen, xp+150, yt, xp+150, yt+51);
                 e.Graphics.DrawLine(greyPen, xp+153+423, yt, xp+153+423, yt+51);
-                // l6 is read as 25, splitting the contact cell at mid-height.
-                e.Graphics.DrawLine(greyPen, xp+153+423, yt+l6, xp+153+423+150, yt+l6);
+                // Splits the contact cell at mid-height.
+                e.Graphics.DrawLine(greyPen, xp+153+423, yt+25, xp+153+423+150, yt+25);
 
             //box title
             e.Graphics.DrawString("Priridor F.lli", h1_font1, blackBrush, xp+(int)150+84, yt);
 
             //box address
-            e.Graphics.DrawString("Via Esempio, 1 - Citta' (Italy)", h1_font2, blackBrush, xp+(int)150+91, yt+(float)cs);
+            e.Graphics.DrawString("Via Esempio, 1 - Citta' (Italy)", h1_font2, blackBrush, xp+(int)150+91, yt+(float)30);
 
             //box contact details
             e.Graphics.DrawString("Tel.", h1_font2, blackBrush, xp+(int)573+5, yt+(int)6);
             e.Graphics.DrawString("+39 0000 000001", h1_font4, blackBrush, xp+(int)573+33, yt+(int)6);
-                // oil is read as 32, the y offset of the second contact line. cs above is 30.
-                e.Graphics.DrawString("Fax.", h1_font2, blackBrush, xp+(int)573+5, yt+(int)oil);
-                e.Graphics.DrawString("+39 0000 000002", h1_font4, blackBrush, xp+(int)573+33, yt+(int)oil);
-                // l6 is read as 25 here for the x offset.
-                e.Graphics.DrawString("www.catalogo.example", h1_font5, blueBrush, xp+(int)l6, yt+(int)57);
+                e.Graphics.DrawString("Fax.", h1_font2, blackBrush, xp+(int)573+5, yt+(int)32);
+                e.Graphics.DrawString("+39 0000 000002", h1_font4, blackBrush, xp+(int)573+33, yt+(int)32);
+                e.Graphics.DrawString("www.catalogo.example", h1_font5, blueBrush, xp+(int)25, yt+(int)57);
 
                 e.Graphics.DrawString("info@catalogo.example", h1_font5, blueBrush, xp+(int)573+24, yt+(int)57);
 
@@ -565,12 +559,12 @@ namespace eCat
         //printing start
         xp=50; yt=640;//margins
 
-        // Values sit 230 right of their labels. st = d8 makes the row pitch 15, so the 18 left
-        // rows end at y 895.
+        // Values sit 230 right of their labels. The row pitch is 15, so the 18 left rows end at
+        // y 895.
         spost=230;//position
 
         //dn
-        st = d8;//line space
+        st = 15;//line space
         e.Graphics.DrawString("(Dn) Diametro", h2_font1, blackBrush, xp, yt);
         e.Graphics.DrawString((": "+vite[dn]), h2_font1, blackBrush, xp+spost, yt);
         yt=yt+st;
@@ -770,21 +764,21 @@ namespace eCat
         //prepare footer
         xp=50; yt=1040;
         // Footer lines go upward from the bottom box at y 1040: 956, 974, 986 and 998. The speed
-        // limit is at 1040 - l = 1021.
+        // limit is at 1040 - 19 = 1021.
         e.Graphics.DrawString("Ove non diversamente specificato le misure sono espresse in millimetri.", h2_font1, blackBrush, xp, yt-84);
                 e.Graphics.DrawString("Utilizzare il COD.DIS. (Codice univoco disegni), preceduto dalla lettera 'C' nelle richieste di informazioni, richieste di offerte e", h3_font1, blackBrush, xp, yt-66);
                 e.Graphics.DrawString("ordini, al fine di identificare in modo esatto la madrevite (es. 151). Nel caso, dove previsto, di richieste riferite a madreviti con", h3_font1, blackBrush, xp, yt-54);
         e.Graphics.DrawString("passo sinistrorso, sostituire la lettera 'C' con la lettera 'S' (es. S151).", h3_font1, blackBrush, xp, yt-42);
-        e.Graphics.DrawString("Velocita' limite del sistema vite-madrevite: n x Dn <= 90000 (n=giri/min Dn=Diametro nominale)", h1_font4, greyBrush, xp+40, yt-l);
+        e.Graphics.DrawString("Velocita' limite del sistema vite-madrevite: n x Dn <= 90000 (n=giri/min Dn=Diametro nominale)", h1_font4, greyBrush, xp+40, yt-19);
 
         //prepare bottom line
         e.Graphics.DrawRectangle(greyPen, xp, yt, 676+50, 51);
         e.Graphics.DrawLine(greyPen, xp+150, yt, xp+150, yt+51);
                 e.Graphics.DrawLine(greyPen, xp+153+423, yt, xp+153+423, yt+51);
-                e.Graphics.DrawLine(greyPen, xp+153+423, yt+l6, xp+153+423+150, yt+l6);
+                e.Graphics.DrawLine(greyPen, xp+153+423, yt+25, xp+153+423+150, yt+25);
 
         //box logo
-            e.Graphics.DrawImage(img1,xp+l4, yt+6, 108, 39);
+            e.Graphics.DrawImage(img1,xp+23, yt+6, 108, 39);
             img1.Dispose();
 
         //box version
@@ -792,9 +786,9 @@ namespace eCat
 
         //box datetime
         DateTime thisDay = System.DateTime.Today;
-        // oil is read as 32 here too, so the date falls on the lower half of the right cell, at y
-        // 1072. "d" is the current culture's short date.
-        e.Graphics.DrawString(thisDay.ToString("d"), h1_font4, greyBrush, xp+573+34, yt+oil);
+        // The date falls on the lower half of the right cell, at y 1072. "d" is the current
+        // culture's short date.
+        e.Graphics.DrawString(thisDay.ToString("d"), h1_font4, greyBrush, xp+573+34, yt+32);
 
         //footer notes
         xp=210; yt=1045;//margins
@@ -820,10 +814,6 @@ namespace eCat
             base.Dispose(disposing);
         }
 
-        /// <summary>
-        /// Layout here also uses the vite index constants as numbers: textbox height is l1 (20),
-        /// label height d6 (13), and label widths use l, l2, l8, cd, cs, d6 and d7.
-        /// </summary>
         private void InitializeComponent()
         {
         //controls
@@ -928,14 +918,14 @@ namespace eCat
         this.textBox_l9.Location = new Point(189, 400);
         this.textBox_l9.Name = "textBox_l9";
         this.textBox_l9.ReadOnly = true;
-        this.textBox_l9.Size = new Size(80, l1);
+        this.textBox_l9.Size = new Size(80, 20);
         this.textBox_l9.TabIndex = 140;
 
         this.label_l9.AutoSize = true;
         this.label_l9.ForeColor = Color.Black;
         this.label_l9.Location = new Point(161, 403);
         this.label_l9.Name = "label_l9";
-        this.label_l9.Size = new Size(l, d6);
+        this.label_l9.Size = new Size(19, 13);
         this.label_l9.TabIndex = 162;
         this.label_l9.Text = "L9";
 
@@ -944,14 +934,14 @@ namespace eCat
         this.textBox_l8.Location = new Point(189, 379);
         this.textBox_l8.Name = "textBox_l8";
         this.textBox_l8.ReadOnly = true;
-        this.textBox_l8.Size = new Size(80, l1);
+        this.textBox_l8.Size = new Size(80, 20);
         this.textBox_l8.TabIndex = 139;
 
         this.label_l8.AutoSize = true;
         this.label_l8.ForeColor = Color.Black;
         this.label_l8.Location = new Point(161, 382);
         this.label_l8.Name = "label_l8";
-        this.label_l8.Size = new Size(l, d6);
+        this.label_l8.Size = new Size(19, 13);
         this.label_l8.TabIndex = 161;
         this.label_l8.Text = "L8";
 
@@ -960,14 +950,14 @@ namespace eCat
         this.textBox_l7.Location = new Point(189, 358);
         this.textBox_l7.Name = "textBox_l7";
         this.textBox_l7.ReadOnly = true;
-        this.textBox_l7.Size = new Size(80, l1);
+        this.textBox_l7.Size = new Size(80, 20);
         this.textBox_l7.TabIndex = 137;
 
         this.label_l7.AutoSize = true;
         this.label_l7.ForeColor = Color.Black;
         this.label_l7.Location = new Point(161, 361);
         this.label_l7.Name = "label_l7";
-        this.label_l7.Size = new Size(l, d6);
+        this.label_l7.Size = new Size(19, 13);
         this.label_l7.TabIndex = 160;
         this.label_l7.Text = "L7";
 
@@ -976,14 +966,14 @@ namespace eCat
         this.textBox_d10.Location = new Point(189, 211);
         this.textBox_d10.Name = "textBox_d10";
         this.textBox_d10.ReadOnly = true;
-        this.textBox_d10.Size = new Size(80, l1);
+        this.textBox_d10.Size = new Size(80, 20);
         this.textBox_d10.TabIndex = 124;
 
         this.label_d10.AutoSize = true;
         this.label_d10.ForeColor = Color.Black;
         this.label_d10.Location = new Point(159, 214);
         this.label_d10.Name = "label_d10";
-        this.label_d10.Size = new Size(l8, d6);
+        this.label_d10.Size = new Size(27, 13);
         this.label_d10.TabIndex = 159;
         this.label_d10.Text = "D10";
 
@@ -994,7 +984,7 @@ namespace eCat
         this.textBox_Info.Multiline = true;
         this.textBox_Info.Name = "textBox_Info";
         this.textBox_Info.ReadOnly = true;
-        this.textBox_Info.Size = new Size(508, l1);
+        this.textBox_Info.Size = new Size(508, 20);
         this.textBox_Info.TabIndex = 142;
         this.textBox_Info.TabStop = false;
         
@@ -1003,14 +993,14 @@ namespace eCat
         this.textBox_tfor.Location = new Point(68, 316);
         this.textBox_tfor.Name = "textBox_tfor";
         this.textBox_tfor.ReadOnly = true;
-        this.textBox_tfor.Size = new Size(80, l1);
+        this.textBox_tfor.Size = new Size(80, 20);
         this.textBox_tfor.TabIndex = 107;
 
         this.label_tfor.AutoSize = true;
         this.label_tfor.ForeColor = Color.Black;
         this.label_tfor.Location = new Point(-1, 320);
         this.label_tfor.Name = "label_tfor";
-        this.label_tfor.Size = new Size(67, d6);
+        this.label_tfor.Size = new Size(67, 13);
         this.label_tfor.TabIndex = 158;
         this.label_tfor.Text = "Tipo foratura";
 
@@ -1018,7 +1008,7 @@ namespace eCat
         this.label_fig.ForeColor = Color.Black;
         this.label_fig.Location = new Point(-1, 174);
         this.label_fig.Name = "label_fig";
-        this.label_fig.Size = new Size(43, d6);
+        this.label_fig.Size = new Size(43, 13);
         this.label_fig.TabIndex = 157;
         this.label_fig.Text = "Rif. Fig.";
 
@@ -1027,14 +1017,14 @@ namespace eCat
         this.textBox_fig.Location = new Point(68, 169);
         this.textBox_fig.Name = "textBox_fig";
         this.textBox_fig.ReadOnly = true;
-        this.textBox_fig.Size = new Size(80, l1);
+        this.textBox_fig.Size = new Size(80, 20);
         this.textBox_fig.TabIndex = 96;
 
         this.label_tipo.AutoSize = true;
         this.label_tipo.ForeColor = Color.Black;
         this.label_tipo.Location = new Point(-1, 152);
         this.label_tipo.Name = "label_tipo";
-        this.label_tipo.Size = new Size(28, d6);
+        this.label_tipo.Size = new Size(28, 13);
         this.label_tipo.TabIndex = 156;
         this.label_tipo.Text = "Tipo";
 
@@ -1042,7 +1032,7 @@ namespace eCat
         this.label_pos.ForeColor = Color.Black;
         this.label_pos.Location = new Point(-1, 131);
         this.label_pos.Name = "label_pos";
-        this.label_pos.Size = new Size(25, d6);
+        this.label_pos.Size = new Size(25, 13);
         this.label_pos.TabIndex = 155;
         this.label_pos.Text = "Pos";
 
@@ -1051,14 +1041,14 @@ namespace eCat
         this.textBox_ffl.Location = new Point(68, 295);
         this.textBox_ffl.Name = "textBox_ffl";
         this.textBox_ffl.ReadOnly = true;
-        this.textBox_ffl.Size = new Size(80, l1);
+        this.textBox_ffl.Size = new Size(80, 20);
         this.textBox_ffl.TabIndex = 105;
 
         this.label_ffl.AutoSize = true;
         this.label_ffl.ForeColor = Color.Black;
         this.label_ffl.Location = new Point(-1, 299);
         this.label_ffl.Name = "label_ffl";
-        this.label_ffl.Size = new Size(70, d6);
+        this.label_ffl.Size = new Size(70, 13);
         this.label_ffl.TabIndex = 154;
         this.label_ffl.Text = "Forma flangia";
 
@@ -1067,14 +1057,14 @@ namespace eCat
         this.textBox_npag.Location = new Point(68, 274);
         this.textBox_npag.Name = "textBox_npag";
         this.textBox_npag.ReadOnly = true;
-        this.textBox_npag.Size = new Size(80, l1);
+        this.textBox_npag.Size = new Size(80, 20);
         this.textBox_npag.TabIndex = 104;
 
         this.label_npag.AutoSize = true;
         this.label_npag.ForeColor = Color.Black;
         this.label_npag.Location = new Point(-1, 278);
         this.label_npag.Name = "label_npag";
-        this.label_npag.Size = new Size(41, d6);
+        this.label_npag.Size = new Size(41, 13);
         this.label_npag.TabIndex = 153;
         this.label_npag.Text = "N° Pag";
 
@@ -1083,14 +1073,14 @@ namespace eCat
         this.textBox_codd.Location = new Point(68, 253);
         this.textBox_codd.Name = "textBox_codd";
         this.textBox_codd.ReadOnly = true;
-        this.textBox_codd.Size = new Size(80, l1);
+        this.textBox_codd.Size = new Size(80, 20);
         this.textBox_codd.TabIndex = 103;
 
         this.label_codd.AutoSize = true;
         this.label_codd.ForeColor = Color.Black;
         this.label_codd.Location = new Point(-1, 257);
         this.label_codd.Name = "label_codd";
-        this.label_codd.Size = new Size(40, d6);
+        this.label_codd.Size = new Size(40, 13);
         this.label_codd.TabIndex = 152;
         this.label_codd.Text = "Cod. D";
 
@@ -1099,14 +1089,14 @@ namespace eCat
         this.textBox_codf.Location = new Point(68, 232);
         this.textBox_codf.Name = "textBox_codf";
         this.textBox_codf.ReadOnly = true;
-        this.textBox_codf.Size = new Size(80, l1);
+        this.textBox_codf.Size = new Size(80, 20);
         this.textBox_codf.TabIndex = 101;
 
         this.label_codf.AutoSize = true;
         this.label_codf.ForeColor = Color.Black;
         this.label_codf.Location = new Point(-1, 235);
         this.label_codf.Name = "label_codf";
-        this.label_codf.Size = new Size(38, d6);
+        this.label_codf.Size = new Size(38, 13);
         this.label_codf.TabIndex = 151;
         this.label_codf.Text = "Cod. F";
 
@@ -1115,14 +1105,14 @@ namespace eCat
         this.textBox_oil.Location = new Point(68, 211);
         this.textBox_oil.Name = "textBox_oil";
         this.textBox_oil.ReadOnly = true;
-        this.textBox_oil.Size = new Size(80, l1);
+        this.textBox_oil.Size = new Size(80, 20);
         this.textBox_oil.TabIndex = 99;
 
         this.label_oil.AutoSize = true;
         this.label_oil.ForeColor = Color.Black;
         this.label_oil.Location = new Point(-1, 215);
         this.label_oil.Name = "label_oil";
-        this.label_oil.Size = new Size(25, d6);
+        this.label_oil.Size = new Size(25, 13);
         this.label_oil.TabIndex = 150;
         this.label_oil.Text = "Olio";
 
@@ -1131,7 +1121,7 @@ namespace eCat
         this.textBox_rd.Location = new Point(68, 106);
         this.textBox_rd.Name = "textBox_rd";
         this.textBox_rd.ReadOnly = true;
-        this.textBox_rd.Size = new Size(80, l1);
+        this.textBox_rd.Size = new Size(80, 20);
         this.textBox_rd.TabIndex = 92;
 
         this.label_rd.AutoSize = true;
@@ -1139,7 +1129,7 @@ namespace eCat
         this.label_rd.ForeColor = Color.Black;
         this.label_rd.Location = new Point(-1, 110);
         this.label_rd.Name = "label_rd";
-        this.label_rd.Size = new Size(21, d6);
+        this.label_rd.Size = new Size(21, 13);
         this.label_rd.TabIndex = 149;
         this.label_rd.Text = "Rd";
 
@@ -1148,7 +1138,7 @@ namespace eCat
         this.textBox_cs.Location = new Point(68, 85);
         this.textBox_cs.Name = "textBox_cs";
         this.textBox_cs.ReadOnly = true;
-        this.textBox_cs.Size = new Size(80, l1);
+        this.textBox_cs.Size = new Size(80, 20);
         this.textBox_cs.TabIndex = 90;
 
         this.label_cs.AutoSize = true;
@@ -1156,7 +1146,7 @@ namespace eCat
         this.label_cs.ForeColor = Color.Black;
         this.label_cs.Location = new Point(-1, 89);
         this.label_cs.Name = "label_cs";
-        this.label_cs.Size = new Size(19, d6);
+        this.label_cs.Size = new Size(19, 13);
         this.label_cs.TabIndex = 148;
         this.label_cs.Text = "Cs";
 
@@ -1165,7 +1155,7 @@ namespace eCat
         this.textBox_cd.Location = new Point(68, 64);
         this.textBox_cd.Name = "textBox_cd";
         this.textBox_cd.ReadOnly = true;
-        this.textBox_cd.Size = new Size(80, l1);
+        this.textBox_cd.Size = new Size(80, 20);
         this.textBox_cd.TabIndex = 89;
 
         this.label_cd.AutoSize = true;
@@ -1173,7 +1163,7 @@ namespace eCat
         this.label_cd.ForeColor = Color.Black;
         this.label_cd.Location = new Point(-1, 68);
         this.label_cd.Name = "label_cd";
-        this.label_cd.Size = new Size(20, d6);
+        this.label_cd.Size = new Size(20, 13);
         this.label_cd.TabIndex = 147;
         this.label_cd.Text = "Cd";
 
@@ -1182,14 +1172,14 @@ namespace eCat
         this.textBox_l6.Location = new Point(189, 337);
         this.textBox_l6.Name = "textBox_l6";
         this.textBox_l6.ReadOnly = true;
-        this.textBox_l6.Size = new Size(80, l1);
+        this.textBox_l6.Size = new Size(80, 20);
         this.textBox_l6.TabIndex = 136;
         
         this.label_l6.AutoSize = true;
         this.label_l6.ForeColor = Color.Black;
         this.label_l6.Location = new Point(161, 340);
         this.label_l6.Name = "label_l6";
-        this.label_l6.Size = new Size(l, d6);
+        this.label_l6.Size = new Size(19, 13);
         this.label_l6.TabIndex = 146;
         this.label_l6.Text = "L6";
 
@@ -1198,14 +1188,14 @@ namespace eCat
         this.textBox_l5.Location = new Point(189, 316);
         this.textBox_l5.Name = "textBox_l5";
         this.textBox_l5.ReadOnly = true;
-        this.textBox_l5.Size = new Size(80, l1);
+        this.textBox_l5.Size = new Size(80, 20);
         this.textBox_l5.TabIndex = 134;
         
         this.label_l5.AutoSize = true;
         this.label_l5.ForeColor = Color.Black;
         this.label_l5.Location = new Point(161, 319);
         this.label_l5.Name = "label_l5";
-        this.label_l5.Size = new Size(l, d6);
+        this.label_l5.Size = new Size(19, 13);
         this.label_l5.TabIndex = 145;
         this.label_l5.Text = "L5";
         
@@ -1214,14 +1204,14 @@ namespace eCat
         this.textBox_l4.Location = new Point(189, 295);
         this.textBox_l4.Name = "textBox_l4";
         this.textBox_l4.ReadOnly = true;
-        this.textBox_l4.Size = new Size(80, l1);
+        this.textBox_l4.Size = new Size(80, 20);
         this.textBox_l4.TabIndex = 133;
         
         this.label_l4.AutoSize = true;
         this.label_l4.ForeColor = Color.Black;
         this.label_l4.Location = new Point(161, 298);
         this.label_l4.Name = "label_l4";
-        this.label_l4.Size = new Size(l, d6);
+        this.label_l4.Size = new Size(19, 13);
         this.label_l4.TabIndex = 144;
         this.label_l4.Text = "L4";
         
@@ -1230,14 +1220,14 @@ namespace eCat
         this.textBox_l3.Location = new Point(189, 274);
         this.textBox_l3.Name = "textBox_l3";
         this.textBox_l3.ReadOnly = true;
-        this.textBox_l3.Size = new Size(80, l1);
+        this.textBox_l3.Size = new Size(80, 20);
         this.textBox_l3.TabIndex = 131;
         
         this.label_l3.AutoSize = true;
         this.label_l3.ForeColor = Color.Black;
         this.label_l3.Location = new Point(161, 277);
         this.label_l3.Name = "label_l3";
-        this.label_l3.Size = new Size(l, d6);
+        this.label_l3.Size = new Size(19, 13);
         this.label_l3.TabIndex = 143;
         this.label_l3.Text = "L3";
         
@@ -1246,14 +1236,14 @@ namespace eCat
         this.textBox_l2.Location = new Point(189, 253);
         this.textBox_l2.Name = "textBox_l2";
         this.textBox_l2.ReadOnly = true;
-        this.textBox_l2.Size = new Size(80, l1);
+        this.textBox_l2.Size = new Size(80, 20);
         this.textBox_l2.TabIndex = 129;
         
         this.label_l2.AutoSize = true;
         this.label_l2.ForeColor = Color.Black;
         this.label_l2.Location = new Point(161, 256);
         this.label_l2.Name = "label_l2";
-        this.label_l2.Size = new Size(l, d6);
+        this.label_l2.Size = new Size(19, 13);
         this.label_l2.TabIndex = 141;
         this.label_l2.Text = "L2";
         
@@ -1262,14 +1252,14 @@ namespace eCat
         this.textBox_l1.Location = new Point(189, 232);
         this.textBox_l1.Name = "textBox_l1";
         this.textBox_l1.ReadOnly = true;
-        this.textBox_l1.Size = new Size(80, l1);
+        this.textBox_l1.Size = new Size(80, 20);
         this.textBox_l1.TabIndex = 128;
 
         this.label_l1.AutoSize = true;
         this.label_l1.ForeColor = Color.Black;
         this.label_l1.Location = new Point(161, 235);
         this.label_l1.Name = "label_l1";
-        this.label_l1.Size = new Size(l, d6);
+        this.label_l1.Size = new Size(19, 13);
         this.label_l1.TabIndex = 138;
         this.label_l1.Text = "L1";
 
@@ -1278,14 +1268,14 @@ namespace eCat
         this.textBox_l.Location = new Point(68, 358);
         this.textBox_l.Name = "textBox_l";
         this.textBox_l.ReadOnly = true;
-        this.textBox_l.Size = new Size(80, l1);
+        this.textBox_l.Size = new Size(80, 20);
         this.textBox_l.TabIndex = 126;
 
         this.label_l.AutoSize = true;
         this.label_l.ForeColor = Color.Black;
         this.label_l.Location = new Point(0, 362);
         this.label_l.Name = "label_l";
-        this.label_l.Size = new Size(d6, d6);
+        this.label_l.Size = new Size(13, 13);
         this.label_l.TabIndex = 135;
         this.label_l.Text = "L";
         
@@ -1294,14 +1284,14 @@ namespace eCat
         this.textBox_s.Location = new Point(68, 337);
         this.textBox_s.Name = "textBox_s";
         this.textBox_s.ReadOnly = true;
-        this.textBox_s.Size = new Size(80, l1);
+        this.textBox_s.Size = new Size(80, 20);
         this.textBox_s.TabIndex = 125;
         
         this.label_s.AutoSize = true;
         this.label_s.ForeColor = Color.Black;
         this.label_s.Location = new Point(0, 341);
         this.label_s.Name = "label_s";
-        this.label_s.Size = new Size(d7, d6);
+        this.label_s.Size = new Size(14, 13);
         this.label_s.TabIndex = 132;
         this.label_s.Text = "S";
         
@@ -1310,14 +1300,14 @@ namespace eCat
         this.textBox_d9.Location = new Point(189, 190);
         this.textBox_d9.Name = "textBox_d9";
         this.textBox_d9.ReadOnly = true;
-        this.textBox_d9.Size = new Size(80, l1);
+        this.textBox_d9.Size = new Size(80, 20);
         this.textBox_d9.TabIndex = 122;
         
         this.label_d9.AutoSize = true;
         this.label_d9.ForeColor = Color.Black;
         this.label_d9.Location = new Point(161, 193);
         this.label_d9.Name = "label_d9";
-        this.label_d9.Size = new Size(l2, d6);
+        this.label_d9.Size = new Size(21, 13);
         this.label_d9.TabIndex = 130;
         this.label_d9.Text = "D9";
         
@@ -1326,14 +1316,14 @@ namespace eCat
         this.textBox_d8.Location = new Point(189, 169);
         this.textBox_d8.Name = "textBox_d8";
         this.textBox_d8.ReadOnly = true;
-        this.textBox_d8.Size = new Size(80, l1);
+        this.textBox_d8.Size = new Size(80, 20);
         this.textBox_d8.TabIndex = 121;
         
         this.label_d8.AutoSize = true;
         this.label_d8.ForeColor = Color.Black;
         this.label_d8.Location = new Point(161, 172);
         this.label_d8.Name = "label_d8";
-        this.label_d8.Size = new Size(l2, d6);
+        this.label_d8.Size = new Size(21, 13);
         this.label_d8.TabIndex = 127;
         this.label_d8.Text = "D8";
         
@@ -1342,14 +1332,14 @@ namespace eCat
         this.textBox_d7.Location = new Point(189, 148);
         this.textBox_d7.Name = "textBox_d7";
         this.textBox_d7.ReadOnly = true;
-        this.textBox_d7.Size = new Size(80, l1);
+        this.textBox_d7.Size = new Size(80, 20);
         this.textBox_d7.TabIndex = 119;
         
         this.label_d7.AutoSize = true;
         this.label_d7.ForeColor = Color.Black;
         this.label_d7.Location = new Point(161, 151);
         this.label_d7.Name = "label_d7";
-        this.label_d7.Size = new Size(l2, d6);
+        this.label_d7.Size = new Size(21, 13);
         this.label_d7.TabIndex = 123;
         this.label_d7.Text = "D7";
         
@@ -1358,14 +1348,14 @@ namespace eCat
         this.textBox_d6.Location = new Point(189, 127);
         this.textBox_d6.Name = "textBox_d6";
         this.textBox_d6.ReadOnly = true;
-        this.textBox_d6.Size = new Size(80, l1);
+        this.textBox_d6.Size = new Size(80, 20);
         this.textBox_d6.TabIndex = 118;
         
         this.label_d6.AutoSize = true;
         this.label_d6.ForeColor = Color.Black;
         this.label_d6.Location = new Point(161, 130);
         this.label_d6.Name = "label_d6";
-        this.label_d6.Size = new Size(l2, d6);
+        this.label_d6.Size = new Size(21, 13);
         this.label_d6.TabIndex = 120;
         this.label_d6.Text = "D6";
         
@@ -1374,14 +1364,14 @@ namespace eCat
         this.textBox_d5.Location = new Point(189, 106);
         this.textBox_d5.Name = "textBox_d5";
         this.textBox_d5.ReadOnly = true;
-        this.textBox_d5.Size = new Size(80, l1);
+        this.textBox_d5.Size = new Size(80, 20);
         this.textBox_d5.TabIndex = 116;
         
         this.label_d5.AutoSize = true;
         this.label_d5.ForeColor = Color.Black;
         this.label_d5.Location = new Point(161, 109);
         this.label_d5.Name = "label_d5";
-        this.label_d5.Size = new Size(l2, d6);
+        this.label_d5.Size = new Size(21, 13);
         this.label_d5.TabIndex = 117;
         this.label_d5.Text = "D5";
         
@@ -1390,14 +1380,14 @@ namespace eCat
         this.textBox_nd4.Location = new Point(189, 85);
         this.textBox_nd4.Name = "textBox_nd4";
         this.textBox_nd4.ReadOnly = true;
-        this.textBox_nd4.Size = new Size(80, l1);
+        this.textBox_nd4.Size = new Size(80, 20);
         this.textBox_nd4.TabIndex = 115;
         
         this.label_nd4.AutoSize = true;
         this.label_nd4.ForeColor = Color.Black;
         this.label_nd4.Location = new Point(159, 88);
         this.label_nd4.Name = "label_nd4";
-        this.label_nd4.Size = new Size(cd, d6);
+        this.label_nd4.Size = new Size(29, 13);
         this.label_nd4.TabIndex = 114;
         this.label_nd4.Text = "ND4";
         
@@ -1406,14 +1396,14 @@ namespace eCat
         this.textBox_d4.Location = new Point(189, 64);
         this.textBox_d4.Name = "textBox_d4";
         this.textBox_d4.ReadOnly = true;
-        this.textBox_d4.Size = new Size(80, l1);
+        this.textBox_d4.Size = new Size(80, 20);
         this.textBox_d4.TabIndex = 113; 
         
         this.label_d4.AutoSize = true;
         this.label_d4.ForeColor = Color.Black;
         this.label_d4.Location = new Point(161, 67);
         this.label_d4.Name = "label_d4";
-        this.label_d4.Size = new Size(l2, d6);
+        this.label_d4.Size = new Size(21, 13);
         this.label_d4.TabIndex = 111;
         this.label_d4.Text = "D4";
         
@@ -1422,14 +1412,14 @@ namespace eCat
         this.textBox_d3.Location = new Point(189, 43);
         this.textBox_d3.Name = "textBox_d3";
         this.textBox_d3.ReadOnly = true;
-        this.textBox_d3.Size = new Size(80, l1);
+        this.textBox_d3.Size = new Size(80, 20);
         this.textBox_d3.TabIndex = 112;
         
         this.label_d3.AutoSize = true;
         this.label_d3.ForeColor = Color.Black;
         this.label_d3.Location = new Point(161, 46);
         this.label_d3.Name = "label_d3";
-        this.label_d3.Size = new Size(l2, d6);
+        this.label_d3.Size = new Size(21, 13);
         this.label_d3.TabIndex = 108;
         this.label_d3.Text = "D3";
         
@@ -1438,14 +1428,14 @@ namespace eCat
         this.textBox_d2.Location = new Point(189, 22);
         this.textBox_d2.Name = "textBox_d2";
         this.textBox_d2.ReadOnly = true;
-        this.textBox_d2.Size = new Size(80, l1);
+        this.textBox_d2.Size = new Size(80, 20);
         this.textBox_d2.TabIndex = 110;
         
         this.label_d2.AutoSize = true;
         this.label_d2.ForeColor = Color.Black;
         this.label_d2.Location = new Point(161, 25);
         this.label_d2.Name = "label_d2";
-        this.label_d2.Size = new Size(l2, d6);
+        this.label_d2.Size = new Size(21, 13);
         this.label_d2.TabIndex = 106;
         this.label_d2.Text = "D2";
         
@@ -1454,14 +1444,14 @@ namespace eCat
         this.textBox_d1.Location = new Point(189, 1);
         this.textBox_d1.Name = "textBox_d1";
         this.textBox_d1.ReadOnly = true;
-        this.textBox_d1.Size = new Size(80, l1);
+        this.textBox_d1.Size = new Size(80, 20);
         this.textBox_d1.TabIndex = 109;
         
         this.label_d1.AutoSize = true;
         this.label_d1.ForeColor = Color.Black;
         this.label_d1.Location = new Point(161, 4);
         this.label_d1.Name = "label_d1";
-        this.label_d1.Size = new Size(l2, d6);
+        this.label_d1.Size = new Size(21, 13);
         this.label_d1.TabIndex = 102;
         this.label_d1.Text = "D1";
         
@@ -1470,7 +1460,7 @@ namespace eCat
         this.textBox_ngs.Location = new Point(68, 43);
         this.textBox_ngs.Name = "textBox_ngs";
         this.textBox_ngs.ReadOnly = true;
-        this.textBox_ngs.Size = new Size(80, l1);
+        this.textBox_ngs.Size = new Size(80, 20);
         this.textBox_ngs.TabIndex = 88;
         
         this.label_ngs.AutoSize = true;
@@ -1478,7 +1468,7 @@ namespace eCat
         this.label_ngs.ForeColor = Color.Black;
         this.label_ngs.Location = new Point(-1, 46);
         this.label_ngs.Name = "label_ngs";
-        this.label_ngs.Size = new Size(61, d6);
+        this.label_ngs.Size = new Size(61, 13);
         this.label_ngs.TabIndex = 100;
         this.label_ngs.Text = "N° giri sfere";
         
@@ -1487,7 +1477,7 @@ namespace eCat
         this.textBox_passo.Location = new Point(68, 22);
         this.textBox_passo.Name = "textBox_passo";
         this.textBox_passo.ReadOnly = true;
-        this.textBox_passo.Size = new Size(80, l1);
+        this.textBox_passo.Size = new Size(80, 20);
         this.textBox_passo.TabIndex = 87;
         
         this.label_passo.AutoSize = true;
@@ -1495,7 +1485,7 @@ namespace eCat
         this.label_passo.ForeColor = Color.Black;
         this.label_passo.Location = new Point(-1, 25);
         this.label_passo.Name = "label_passo";
-        this.label_passo.Size = new Size(36, d6);
+        this.label_passo.Size = new Size(36, 13);
         this.label_passo.TabIndex = 97;
         this.label_passo.Text = "Passo";
         
@@ -1504,7 +1494,7 @@ namespace eCat
         this.textBox_dn.Location = new Point(68, 1);
         this.textBox_dn.Name = "textBox_dn";
         this.textBox_dn.ReadOnly = true;
-        this.textBox_dn.Size = new Size(80, l1);
+        this.textBox_dn.Size = new Size(80, 20);
         this.textBox_dn.TabIndex = 86;
         
         this.label_dn.AutoSize = true;
@@ -1512,7 +1502,7 @@ namespace eCat
         this.label_dn.ForeColor = Color.Black;
         this.label_dn.Location = new Point(-1, 4);
         this.label_dn.Name = "label_dn";
-        this.label_dn.Size = new Size(49, d6);
+        this.label_dn.Size = new Size(49, 13);
         this.label_dn.TabIndex = 94;
         this.label_dn.Text = "Diametro";
         
@@ -1521,14 +1511,14 @@ namespace eCat
         this.textBox_note.Location = new Point(68, 190);
         this.textBox_note.Name = "textBox_note";
         this.textBox_note.ReadOnly = true;
-        this.textBox_note.Size = new Size(80, l1);
+        this.textBox_note.Size = new Size(80, 20);
         this.textBox_note.TabIndex = 98;
         
         this.label_note.AutoSize = true;
         this.label_note.ForeColor = Color.Black;
         this.label_note.Location = new Point(-1, 193);
         this.label_note.Name = "label_note";
-        this.label_note.Size = new Size(cs, d6);
+        this.label_note.Size = new Size(30, 13);
         this.label_note.TabIndex = 91;
         this.label_note.Text = "Note";
         
@@ -1537,7 +1527,7 @@ namespace eCat
         this.textBox_tipo.Location = new Point(68, 148);
         this.textBox_tipo.Name = "textBox_tipo";
         this.textBox_tipo.ReadOnly = true;
-        this.textBox_tipo.Size = new Size(80, l1);
+        this.textBox_tipo.Size = new Size(80, 20);
         this.textBox_tipo.TabIndex = 95;
         
         this.textBox_pos.BackColor = SystemColors.ControlLightLight;
@@ -1545,7 +1535,7 @@ namespace eCat
         this.textBox_pos.Location = new Point(68, 127);
         this.textBox_pos.Name = "textBox_pos";
         this.textBox_pos.ReadOnly = true;
-        this.textBox_pos.Size = new Size(80, l1);
+        this.textBox_pos.Size = new Size(80, 20);
         this.textBox_pos.TabIndex = 93;
         
         //print button
@@ -1578,7 +1568,7 @@ namespace eCat
         this.textBox1.Multiline = true;
         this.textBox1.Name = "textBox1";
         this.textBox1.ReadOnly = true;
-        this.textBox1.Size = new Size(508, l1);
+        this.textBox1.Size = new Size(508, 20);
         this.textBox1.TabIndex = 164;
         this.textBox1.TabStop = false;
         this.textBox1.Text = "Velocita\' limite del sistema vite-madrevite: n x Dn <= 90000 (n=giri/min Dn=Diametro nominale)";
