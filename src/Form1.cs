@@ -1098,7 +1098,7 @@ namespace eCat
         private void comboBox_ngs_KeyPress(object sender, KeyPressEventArgs e)
         {
             // '+' is allowed for combined ball-turn counts such as "2+2".
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8 || e.KeyChar == (char)'+'))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8 || e.KeyChar == '+'))
             {
                 e.Handled = true;
             }
@@ -1147,7 +1147,7 @@ namespace eCat
             }
             else
             {
-                if (!(e.KeyChar >= 'A' && e.KeyChar <= 'Z') && e.KeyChar != (char)'+' && e.KeyChar != (char)8)
+                if (!(e.KeyChar >= 'A' && e.KeyChar <= 'Z') && e.KeyChar != '+' && e.KeyChar != (char)8)
                 {
                     e.Handled = true;
                 }
@@ -1176,7 +1176,7 @@ namespace eCat
         /// </summary>
         private void textBox_note_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)'/' || e.KeyChar == (char)8))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '/' || e.KeyChar == (char)8))
             {
                 e.Handled = true;
             }
@@ -1200,7 +1200,7 @@ namespace eCat
                 }
                 else
                 {
-                    if ((e.KeyChar < 'A' || e.KeyChar > 'Z') && (e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 'x' && e.KeyChar != (char)'/' && e.KeyChar != (char)',' && e.KeyChar != (char)8)
+                    if ((e.KeyChar < 'A' || e.KeyChar > 'Z') && (e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 'x' && e.KeyChar != '/' && e.KeyChar != ',' && e.KeyChar != (char)8)
                     {
                         e.Handled = true;
                     }
@@ -1217,7 +1217,7 @@ namespace eCat
             { 
                 // char.IsUpper accepts any uppercase letter, not only A–Z. '_' is allowed because
                 // figure codes may contain it; the same code also names the sheet's image file.
-                if (!char.IsUpper(e.KeyChar) && !(e.KeyChar >= '0' && e.KeyChar <= '9') && e.KeyChar != (char)'_' && e.KeyChar != (char)8)
+                if (!char.IsUpper(e.KeyChar) && !(e.KeyChar >= '0' && e.KeyChar <= '9') && e.KeyChar != '_' && e.KeyChar != (char)8)
                 {
                     e.Handled = true;
                 }
@@ -1267,14 +1267,14 @@ namespace eCat
         /// </summary>
         private void textBox_s_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)',' || e.KeyChar == (char)8))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == ',' || e.KeyChar == (char)8))
             {
                 e.Handled = true;
             }
         }
         private void textBox_l_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)',' || e.KeyChar == (char)8))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == ',' || e.KeyChar == (char)8))
             {
                 e.Handled = true;
             }
@@ -1284,7 +1284,7 @@ namespace eCat
         /// </summary>
         private void textBox_colonna2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)'.' || e.KeyChar == (char)8))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == (char)8))
             {
                 e.Handled = true;
             }

@@ -376,7 +376,7 @@ namespace eCat
                 resize_factor = panel1.Size.Width / (float)img.Size.Width;
                 // Width fills the panel and height keeps the aspect ratio: with factor 0.5, a
                 // 600-high image is drawn 300 high, at offset (1,1).
-                g.DrawImage(img, 1f, 1f, (float)panel1.Size.Width, img.Size.Height * resize_factor);
+                g.DrawImage(img, 1f, 1f, panel1.Size.Width, img.Size.Height * resize_factor);
                 g.Dispose();
                 img.Dispose();
             }
@@ -406,7 +406,7 @@ namespace eCat
 
                 // Same width-fitting rule as in the paint handler.
                 resize_factor = panel1.Size.Width / (float)img.Size.Width;
-                g.DrawImage(img, 1f, 1f, (float)panel1.Size.Width, img.Size.Height * resize_factor);
+                g.DrawImage(img, 1f, 1f, panel1.Size.Width, img.Size.Height * resize_factor);
                 g.Dispose();
                 img.Dispose();
             }
@@ -484,7 +484,7 @@ namespace eCat
         //print logo
             Image img1 = Image.FromFile("DbeCat/logo.jpg");
 
-            st = (int)50+20;//orizontal start position
+            st = 50+20;//orizontal start position
             yt = 26;//vertical start position
             e.Graphics.DrawImage(img1,st,yt, 108, 39);
 
@@ -501,19 +501,19 @@ namespace eCat
                 e.Graphics.DrawLine(greyPen, xp+153+423, yt+25, xp+153+423+150, yt+25);
 
             //box title
-            e.Graphics.DrawString("Priridor F.lli", h1_font1, blackBrush, xp+(int)150+84, yt);
+            e.Graphics.DrawString("Priridor F.lli", h1_font1, blackBrush, xp+150+84, yt);
 
             //box address
-            e.Graphics.DrawString("Via Esempio, 1 - Citta' (Italy)", h1_font2, blackBrush, xp+(int)150+91, yt+(float)30);
+            e.Graphics.DrawString("Via Esempio, 1 - Citta' (Italy)", h1_font2, blackBrush, xp+150+91, yt+30);
 
             //box contact details
-            e.Graphics.DrawString("Tel.", h1_font2, blackBrush, xp+(int)573+5, yt+(int)6);
-            e.Graphics.DrawString("+39 0000 000001", h1_font4, blackBrush, xp+(int)573+33, yt+(int)6);
-                e.Graphics.DrawString("Fax.", h1_font2, blackBrush, xp+(int)573+5, yt+(int)32);
-                e.Graphics.DrawString("+39 0000 000002", h1_font4, blackBrush, xp+(int)573+33, yt+(int)32);
-                e.Graphics.DrawString("www.catalogo.example", h1_font5, blueBrush, xp+(int)25, yt+(int)57);
+            e.Graphics.DrawString("Tel.", h1_font2, blackBrush, xp+573+5, yt+6);
+            e.Graphics.DrawString("+39 0000 000001", h1_font4, blackBrush, xp+573+33, yt+6);
+                e.Graphics.DrawString("Fax.", h1_font2, blackBrush, xp+573+5, yt+32);
+                e.Graphics.DrawString("+39 0000 000002", h1_font4, blackBrush, xp+573+33, yt+32);
+                e.Graphics.DrawString("www.catalogo.example", h1_font5, blueBrush, xp+25, yt+57);
 
-                e.Graphics.DrawString("info@catalogo.example", h1_font5, blueBrush, xp+(int)573+24, yt+(int)57);
+                e.Graphics.DrawString("info@catalogo.example", h1_font5, blueBrush, xp+573+24, yt+57);
 
             //prepare bottom of title box
             int spos = 75;
@@ -521,9 +521,9 @@ namespace eCat
             e.Graphics.DrawLine(blackPen, xp, yt+spos, xp+676+50, yt+spos);
 
         //screw title
-        e.Graphics.DrawString(descr_chiocciola, h3_font2, greyBrush, 413, yt+(int)100, centerformat);
+        e.Graphics.DrawString(descr_chiocciola, h3_font2, greyBrush, 413, yt+100, centerformat);
         // x 413 is the centre line for both title lines.
-        e.Graphics.DrawString("Ø"+vite[dn] + " P"+vite[passo] + " G"+vite[ngs] + " "+vite[tipo], h3_font1, greyBrush, 413, yt+(int)130, centerformat);
+        e.Graphics.DrawString("Ø"+vite[dn] + " P"+vite[passo] + " G"+vite[ngs] + " "+vite[tipo], h3_font1, greyBrush, 413, yt+130, centerformat);
 
         //blueprint picture
         xp = 50; yt = 200; spost=400;//margins
@@ -534,7 +534,7 @@ namespace eCat
         fileimage = Image.FromFile(loader);
         float resize_factor;
         // Target width is the area between two 50 margins: 849 - 100 = 749.
-        resize_factor = (rightMargin  - 2*xp)/ (float)fileimage.Size.Width;
+        resize_factor = (rightMargin  - 2*xp)/ fileimage.Size.Width;
         // Drawing height is capped at 400 so it ends before the data columns start at y 640.
         if (fileimage.Size.Height * resize_factor>spost)
         {
