@@ -680,7 +680,7 @@ namespace eCat
             label_codf.Size = new System.Drawing.Size(38, 13);
             label_codf.TabIndex = 57;
             label_codf.Text = "Cod. F";
-            label_codf.Click += new System.EventHandler(this.label_fig_Click);
+            label_codf.Click += new System.EventHandler(this.label_codf_Click);
             // 
             // textBox_codd
             // 
@@ -702,7 +702,7 @@ namespace eCat
             label_codd.Size = new System.Drawing.Size(40, 13);
             label_codd.TabIndex = 61;
             label_codd.Text = "Cod. D";
-            label_codd.Click += new System.EventHandler(this.label_drwc_Click);
+            label_codd.Click += new System.EventHandler(this.label_codd_Click);
             // 
             // textBox_npag
             // 
@@ -748,7 +748,7 @@ namespace eCat
             label_pos.Size = new System.Drawing.Size(25, 13);
             label_pos.TabIndex = 69;
             label_pos.Text = "Pos";
-            label_pos.Click += new System.EventHandler(this.label_posp_Click);
+            label_pos.Click += new System.EventHandler(this.label_pos_Click);
             // 
             // label_tipo
             // 
@@ -761,7 +761,7 @@ namespace eCat
             label_tipo.Size = new System.Drawing.Size(28, 13);
             label_tipo.TabIndex = 70;
             label_tipo.Text = "Tipo";
-            label_tipo.Click += new System.EventHandler(this.label_tch_Click);
+            label_tipo.Click += new System.EventHandler(this.label_tipo_Click);
             // 
             // label_fig
             // 
@@ -773,7 +773,7 @@ namespace eCat
             label_fig.Size = new System.Drawing.Size(43, 13);
             label_fig.TabIndex = 72;
             label_fig.Text = "Rif. Fig.";
-            label_fig.Click += new System.EventHandler(this.label_idf_Click);
+            label_fig.Click += new System.EventHandler(this.label_fig_Click);
             // 
             // textBox_fig
             // 
@@ -1061,7 +1061,7 @@ namespace eCat
             this.comboBox_oil.TabIndex = 11;
             this.comboBox_oil.Tag = "";
             this.comboBox_oil.TextChanged += new System.EventHandler(this.comboBox_oil_TextChanged);
-            this.comboBox_oil.Enter += new System.EventHandler(this.textBox_oil_Enter);
+            this.comboBox_oil.Enter += new System.EventHandler(this.comboBox_oil_Enter);
             this.comboBox_oil.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.comboBox_oil_KeyPress);
             // 
             // Label_reset

@@ -1583,7 +1583,7 @@ namespace eCat
         {
             textBox_Info.Text = info[fig].ToString();
         }
-        private void textBox_oil_Enter(object sender, EventArgs e)
+        private void comboBox_oil_Enter(object sender, EventArgs e)
         {
             textBox_Info.Text = info[oil].ToString();
         }
@@ -1814,10 +1814,7 @@ namespace eCat
             define_listview();
             refresh_listview();
         }
-        /// <summary>
-        /// Wired to label_pos; toggles Pos.
-        /// </summary>
-        private void label_posp_Click(object sender, EventArgs e)
+        private void label_pos_Click(object sender, EventArgs e)
         {
             if (campo[pos] == false)
             {
@@ -1834,10 +1831,7 @@ namespace eCat
             define_listview();
             refresh_listview();
         }
-        /// <summary>
-        /// Wired to label_tipo; toggles Tipo.
-        /// </summary>
-        private void label_tch_Click(object sender, EventArgs e)
+        private void label_tipo_Click(object sender, EventArgs e)
         {
             if (campo[tipo] == false)
             {
@@ -1854,10 +1848,7 @@ namespace eCat
             define_listview();
             refresh_listview();
         }
-        /// <summary>
-        /// Wired to label_fig; toggles Fig.
-        /// </summary>
-        private void label_idf_Click(object sender, EventArgs e)
+        private void label_fig_Click(object sender, EventArgs e)
         {
             if (campo[fig] == false)
             {
@@ -1908,10 +1899,7 @@ namespace eCat
             define_listview();
             refresh_listview();
         }
-        /// <summary>
-        /// Wired to label_codf; toggles Cod.F, not Fig.
-        /// </summary>
-        private void label_fig_Click(object sender, EventArgs e)
+        private void label_codf_Click(object sender, EventArgs e)
         {
             if (campo[codf] == false)
             {
@@ -1928,10 +1916,7 @@ namespace eCat
             define_listview();
             refresh_listview();
         }
-        /// <summary>
-        /// Wired to label_codd; toggles Cod.D.
-        /// </summary>
-        private void label_drwc_Click(object sender, EventArgs e)
+        private void label_codd_Click(object sender, EventArgs e)
         {
             if (campo[codd] == false)
             {
