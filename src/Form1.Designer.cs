@@ -6,7 +6,7 @@ namespace eCat
     partial class Form1
     {
         /// <summary>
-        /// Variabile required.
+        /// Variabile di progettazione necessaria.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
